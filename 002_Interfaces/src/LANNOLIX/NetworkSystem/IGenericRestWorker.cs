@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 
 namespace LANNOLIX.NetworkSystem
 {
-    public interface IGenericRestWorker<T>
+    public interface IGenericRestWorker<T> : IRestWorker
     {
         int priority { get; set; }
         int Timeout { get; set; }
